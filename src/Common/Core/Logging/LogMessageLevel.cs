@@ -1,0 +1,4 @@
+namespace Common.Core.Logging
+{
+    public enum LogMessageLevel { Debug, Info, Warning, Error }
+}
