@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using System.Threading;
 using App.Connectivity;
 using Common.Animations.Contract.AnimationService;
 using Common.Animations.Contract.LoggingService;
