@@ -22,13 +22,13 @@ namespace App.Connectivity {
         /// Only this factory sets a suffix and uses the hashed user name; the other two use the
         /// fallback name.
         /// </summary>
-        public static UserServiceUri CreateWithSuffix(string suffix) { UserServiceUri e = new UserServiceUri(); e.UserName = UserNameHash; e.ServiceAddr = ResourceStrings.GetString(683); e.Suffix = suffix; return e; }
-        public static UserServiceUri CreateWithFallbackUser() { UserServiceUri e = new UserServiceUri(); e.UserName = FallbackUserName; e.ServiceAddr=ResourceStrings.GetString(736); return e; }
+        public static UserServiceUri CreateWithSuffix(string suffix) { UserServiceUri uri = new UserServiceUri(); uri.UserName = UserNameHash; uri.ServiceAddr = ResourceStrings.GetString(683); uri.Suffix = suffix; return uri; }
+        public static UserServiceUri CreateWithFallbackUser() { UserServiceUri uri = new UserServiceUri(); uri.UserName = FallbackUserName; uri.ServiceAddr=ResourceStrings.GetString(736); return uri; }
 
         /// <summary>
         /// Reads the field directly, so it gives the same user name as CreateWithFallbackUser but
         /// with a different service address.
         /// </summary>
-        public static UserServiceUri CreateWithDefaultUser() { UserServiceUri e = new UserServiceUri(); e.UserName = fallbackUserName; e.ServiceAddr = ResourceStrings.GetString(769);  return e; }
+        public static UserServiceUri CreateWithDefaultUser() { UserServiceUri uri = new UserServiceUri(); uri.UserName = fallbackUserName; uri.ServiceAddr = ResourceStrings.GetString(769);  return uri; }
     }
 }
